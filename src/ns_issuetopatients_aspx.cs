@@ -507,5 +507,816 @@ private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control174() {
     __ctl = __ctrl1;
     return __ctl;
 }
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+public ns_issuetopatients_aspx() {
+    ((global::NS_IssuetoPatientDup)(this)).AppRelativeVirtualPath = "~/NS/IssuetoPatients.aspx";
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+protected override void FrameworkInitialize() {
+    base.FrameworkInitialize();
+    this.__BuildControlTree(this);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private void __BuildControlTree(ns_issuetopatients_aspx __ctrl) {
+    System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n" +
+        "<html>\r\n" +
+        "<head>\r\n" +
+        "<title>Issue to Patients</title>\r\n" +
+        "</head>\r\n" +
+        "<body>\r\n"));
+    System.Web.UI.HtmlControls.HtmlForm __ctrl1 = this.__BuildControlform1();
+    __parser.AddParsedSubObject(__ctrl1);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+    System.Web.UI.HtmlControls.HtmlForm __ctl;
+    System.Web.UI.HtmlControls.HtmlForm __ctrl1 = new System.Web.UI.HtmlControls.HtmlForm();
+    __ctrl1.ID = "form1";
+    System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl1));
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl2 = this.__BuildControlhdndecimalcount();
+    __parser.AddParsedSubObject(__ctrl2);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.WebControls.Repeater __ctrl3 = this.__BuildControlRptMedicine();
+    __parser.AddParsedSubObject(__ctrl3);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl4 = this.__BuildControlhidSalesTax();
+    __parser.AddParsedSubObject(__ctrl4);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl5 = this.__BuildControlhidSalesCess();
+    __parser.AddParsedSubObject(__ctrl5);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<table id=\"tblBatch\" style=\"width: 100%;\">"));
+    System.Web.UI.WebControls.Repeater __ctrl6 = this.__BuildControlRptBatch();
+    __parser.AddParsedSubObject(__ctrl6);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</table>\r\n"));
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdndecimalcount() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    this.hdndecimalcount = __ctrl1;
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hdndecimalcount";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.WebControls.Repeater __BuildControlRptBatch() {
+    System.Web.UI.WebControls.Repeater __ctl;
+    System.Web.UI.WebControls.Repeater __ctrl1 = new System.Web.UI.WebControls.Repeater();
+    this.RptBatch = __ctrl1;
+    __ctrl1.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control140));
+    __ctrl1.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control141));
+    __ctrl1.ID = "RptBatch";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private void __BuildControl__control141(System.Web.UI.Control __ctrl) {
+    System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<tr>\r\n<td>"));
+    System.Web.UI.HtmlControls.HtmlInputCheckBox __ctrl1 = this.__BuildControl__control142();
+    __parser.AddParsedSubObject(__ctrl1);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl2 = this.__BuildControl__control143();
+    __parser.AddParsedSubObject(__ctrl2);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl3 = this.__BuildControl__control144();
+    __parser.AddParsedSubObject(__ctrl3);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl4 = this.__BuildControl__control145();
+    __parser.AddParsedSubObject(__ctrl4);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl5 = this.__BuildControl__control146();
+    __parser.AddParsedSubObject(__ctrl5);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl6 = this.__BuildControl__control147();
+    __parser.AddParsedSubObject(__ctrl6);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl7 = this.__BuildControl__control148();
+    __parser.AddParsedSubObject(__ctrl7);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl8 = this.__BuildControl__control149();
+    __parser.AddParsedSubObject(__ctrl8);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl9 = this.__BuildControl__control150();
+    __parser.AddParsedSubObject(__ctrl9);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl10 = this.__BuildControl__control151();
+    __parser.AddParsedSubObject(__ctrl10);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl11 = this.__BuildControl__control152();
+    __parser.AddParsedSubObject(__ctrl11);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl12 = this.__BuildControl__control153();
+    __parser.AddParsedSubObject(__ctrl12);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl13 = this.__BuildControl__control154();
+    __parser.AddParsedSubObject(__ctrl13);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl14 = this.__BuildControl__control155();
+    __parser.AddParsedSubObject(__ctrl14);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.WebControls.Label __ctrl15 = this.__BuildControl__control156();
+    __parser.AddParsedSubObject(__ctrl15);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl16 = this.__BuildControl__control157();
+    __parser.AddParsedSubObject(__ctrl16);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl17 = this.__BuildControl__control158();
+    __parser.AddParsedSubObject(__ctrl17);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl18 = this.__BuildControl__control159();
+    __parser.AddParsedSubObject(__ctrl18);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl19 = this.__BuildControl__control160();
+    __parser.AddParsedSubObject(__ctrl19);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl20 = this.__BuildControl__control161();
+    __parser.AddParsedSubObject(__ctrl20);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl21 = this.__BuildControl__control162();
+    __parser.AddParsedSubObject(__ctrl21);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl22 = this.__BuildControl__control163();
+    __parser.AddParsedSubObject(__ctrl22);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl23 = this.__BuildControl__control164();
+    __parser.AddParsedSubObject(__ctrl23);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl24 = this.__BuildControl__control165();
+    __parser.AddParsedSubObject(__ctrl24);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl25 = this.__BuildControl__control166();
+    __parser.AddParsedSubObject(__ctrl25);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl26 = this.__BuildControl__control167();
+    __parser.AddParsedSubObject(__ctrl26);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl27 = this.__BuildControl__control168();
+    __parser.AddParsedSubObject(__ctrl27);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl28 = this.__BuildControl__control169();
+    __parser.AddParsedSubObject(__ctrl28);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl29 = this.__BuildControl__control170();
+    __parser.AddParsedSubObject(__ctrl29);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl30 = this.__BuildControl__control171();
+    __parser.AddParsedSubObject(__ctrl30);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl31 = this.__BuildControl__control172();
+    __parser.AddParsedSubObject(__ctrl31);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl32 = this.__BuildControl__control173();
+    __parser.AddParsedSubObject(__ctrl32);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl33 = this.__BuildControl__control174();
+    __parser.AddParsedSubObject(__ctrl33);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n</tr>"));
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private void __BuildControl__control14(System.Web.UI.Control __ctrl) {
+    System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<table id=\"tblMedicine\" style=\"width: 100%;\">\r\n<tr bgcolor=\"#d9d9d9\">\r\n<th>Item Name</th>\r\n<th>Batch</th>\r\n<th>Expiry</th>\r\n<th>Qty</th>\r\n<th>Loose</th>\r\n<th>MRP</th>\r\n<th>Disc</th>\r\n<th>Amount</th>\r\n<th>Tax</th>\r\n<th>Cess</th>\r\n</tr>\r\n"));
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private void __BuildControl__control15(System.Web.UI.Control __ctrl) {
+    System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<tr>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl1 = this.__BuildControl__control16();
+    __parser.AddParsedSubObject(__ctrl1);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl2 = this.__BuildControl__control17();
+    __parser.AddParsedSubObject(__ctrl2);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl3 = this.__BuildControl__control18();
+    __parser.AddParsedSubObject(__ctrl3);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl4 = this.__BuildControl__control19();
+    __parser.AddParsedSubObject(__ctrl4);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl5 = this.__BuildControl__control20();
+    __parser.AddParsedSubObject(__ctrl5);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl6 = this.__BuildControl__control21();
+    __parser.AddParsedSubObject(__ctrl6);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl7 = this.__BuildControl__control22();
+    __parser.AddParsedSubObject(__ctrl7);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl8 = this.__BuildControl__control23();
+    __parser.AddParsedSubObject(__ctrl8);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl9 = this.__BuildControl__control24();
+    __parser.AddParsedSubObject(__ctrl9);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n<td>"));
+    System.Web.UI.WebControls.Label __ctrl10 = this.__BuildControl__control25();
+    __parser.AddParsedSubObject(__ctrl10);
+    __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n</tr>"));
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.WebControls.Label __BuildControl__control16() {
+    System.Web.UI.WebControls.Label __ctl;
+    System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.ID = "LblItemName";
+    __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control16);
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+public void __DataBinding__control16(object sender, System.EventArgs e) {
+    System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
+    System.Web.UI.WebControls.RepeaterItem Container;
+    dataBindingExpressionBuilderTarget = ((System.Web.UI.WebControls.Label)(sender));
+    Container = ((System.Web.UI.WebControls.RepeaterItem)(dataBindingExpressionBuilderTarget.BindingContainer));
+    dataBindingExpressionBuilderTarget.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "txtItemName" }, null), System.Globalization.CultureInfo.CurrentCulture);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.WebControls.Label __BuildControl__control17() {
+    System.Web.UI.WebControls.Label __ctl;
+    System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.ID = "LblBatchCode";
+    __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control17);
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+public void __DataBinding__control17(object sender, System.EventArgs e) {
+    System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
+    System.Web.UI.WebControls.RepeaterItem Container;
+    dataBindingExpressionBuilderTarget = ((System.Web.UI.WebControls.Label)(sender));
+    Container = ((System.Web.UI.WebControls.RepeaterItem)(dataBindingExpressionBuilderTarget.BindingContainer));
+    dataBindingExpressionBuilderTarget.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "txtBatchCode" }, null), System.Globalization.CultureInfo.CurrentCulture);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.WebControls.Label __BuildControl__control18() {
+    System.Web.UI.WebControls.Label __ctl;
+    System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.ID = "LblExpiryDate";
+    __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control18);
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+public void __DataBinding__control18(object sender, System.EventArgs e) {
+    System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
+    System.Web.UI.WebControls.RepeaterItem Container;
+    dataBindingExpressionBuilderTarget = ((System.Web.UI.WebControls.Label)(sender));
+    Container = ((System.Web.UI.WebControls.RepeaterItem)(dataBindingExpressionBuilderTarget.BindingContainer));
+    dataBindingExpressionBuilderTarget.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "txtExpiryDate" }, null), System.Globalization.CultureInfo.CurrentCulture);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.WebControls.Label __BuildControl__control19() {
+    System.Web.UI.WebControls.Label __ctl;
+    System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.ID = "LblBQty";
+    __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control19);
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+public void __DataBinding__control19(object sender, System.EventArgs e) {
+    System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
+    System.Web.UI.WebControls.RepeaterItem Container;
+    dataBindingExpressionBuilderTarget = ((System.Web.UI.WebControls.Label)(sender));
+    Container = ((System.Web.UI.WebControls.RepeaterItem)(dataBindingExpressionBuilderTarget.BindingContainer));
+    dataBindingExpressionBuilderTarget.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "TxtBQty" }, null), System.Globalization.CultureInfo.CurrentCulture);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.WebControls.Label __BuildControl__control20() {
+    System.Web.UI.WebControls.Label __ctl;
+    System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.ID = "LblBLoose";
+    __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control20);
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+public void __DataBinding__control20(object sender, System.EventArgs e) {
+    System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
+    System.Web.UI.WebControls.RepeaterItem Container;
+    dataBindingExpressionBuilderTarget = ((System.Web.UI.WebControls.Label)(sender));
+    Container = ((System.Web.UI.WebControls.RepeaterItem)(dataBindingExpressionBuilderTarget.BindingContainer));
+    dataBindingExpressionBuilderTarget.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "TxtBLoose" }, null), System.Globalization.CultureInfo.CurrentCulture);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.WebControls.Label __BuildControl__control21() {
+    System.Web.UI.WebControls.Label __ctl;
+    System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.ID = "LblMrp";
+    __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control21);
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+public void __DataBinding__control21(object sender, System.EventArgs e) {
+    System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
+    System.Web.UI.WebControls.RepeaterItem Container;
+    dataBindingExpressionBuilderTarget = ((System.Web.UI.WebControls.Label)(sender));
+    Container = ((System.Web.UI.WebControls.RepeaterItem)(dataBindingExpressionBuilderTarget.BindingContainer));
+    dataBindingExpressionBuilderTarget.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "txtMrp" }, null), System.Globalization.CultureInfo.CurrentCulture);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.WebControls.Label __BuildControl__control22() {
+    System.Web.UI.WebControls.Label __ctl;
+    System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.ID = "LblBdisc";
+    __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control22);
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+public void __DataBinding__control22(object sender, System.EventArgs e) {
+    System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
+    System.Web.UI.WebControls.RepeaterItem Container;
+    dataBindingExpressionBuilderTarget = ((System.Web.UI.WebControls.Label)(sender));
+    Container = ((System.Web.UI.WebControls.RepeaterItem)(dataBindingExpressionBuilderTarget.BindingContainer));
+    dataBindingExpressionBuilderTarget.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "TxtBdisc" }, null), System.Globalization.CultureInfo.CurrentCulture);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.WebControls.Label __BuildControl__control23() {
+    System.Web.UI.WebControls.Label __ctl;
+    System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.ID = "LblBAmount";
+    __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control23);
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+public void __DataBinding__control23(object sender, System.EventArgs e) {
+    System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
+    System.Web.UI.WebControls.RepeaterItem Container;
+    dataBindingExpressionBuilderTarget = ((System.Web.UI.WebControls.Label)(sender));
+    Container = ((System.Web.UI.WebControls.RepeaterItem)(dataBindingExpressionBuilderTarget.BindingContainer));
+    dataBindingExpressionBuilderTarget.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "TxtBAmount" }, null), System.Globalization.CultureInfo.CurrentCulture);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.WebControls.Label __BuildControl__control24() {
+    System.Web.UI.WebControls.Label __ctl;
+    System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.ID = "LblTaxAmount";
+    __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control24);
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+public void __DataBinding__control24(object sender, System.EventArgs e) {
+    System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
+    System.Web.UI.WebControls.RepeaterItem Container;
+    dataBindingExpressionBuilderTarget = ((System.Web.UI.WebControls.Label)(sender));
+    Container = ((System.Web.UI.WebControls.RepeaterItem)(dataBindingExpressionBuilderTarget.BindingContainer));
+    dataBindingExpressionBuilderTarget.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "txtTaxAmount" }, null), System.Globalization.CultureInfo.CurrentCulture);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.WebControls.Label __BuildControl__control25() {
+    System.Web.UI.WebControls.Label __ctl;
+    System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.ID = "LblCessAmount";
+    __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control25);
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+public void __DataBinding__control25(object sender, System.EventArgs e) {
+    System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
+    System.Web.UI.WebControls.RepeaterItem Container;
+    dataBindingExpressionBuilderTarget = ((System.Web.UI.WebControls.Label)(sender));
+    Container = ((System.Web.UI.WebControls.RepeaterItem)(dataBindingExpressionBuilderTarget.BindingContainer));
+    dataBindingExpressionBuilderTarget.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "txtCessAmount" }, null), System.Globalization.CultureInfo.CurrentCulture);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control100() {
+    System.Web.UI.HtmlControls.HtmlInputText __ctl;
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ID = "txtItemName";
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "width: 95%;");
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control101() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidBActQty";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control102() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidBActLoose";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control103() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidBMRP";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control104() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidBOrgMrp";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control105() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidTotalAmount";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control106() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidPRate";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control107() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidPurType";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control108() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidStrip";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control109() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidStockable";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control110() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidBatchRod";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control111() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidQoH";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control112() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidSUCode";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control113() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidItnPack";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control114() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidTxCode";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control115() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidTxSlaper";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control116() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidCessper";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control117() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidDocDt";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control118() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidDocNo";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control119() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidDocType";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control120() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidMrpType";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control121() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidItecSlno";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control122() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidAActTxCode";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control123() {
+    System.Web.UI.HtmlControls.HtmlInputText __ctl;
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ID = "txtBatchCode";
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control124() {
+    System.Web.UI.HtmlControls.HtmlInputText __ctl;
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ID = "txtExpiryDate";
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control125() {
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
+    System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+    __ctrl1.ID = "hidBType";
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control126() {
+    System.Web.UI.HtmlControls.HtmlInputText __ctl;
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ID = "TxtBQty";
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control127() {
+    System.Web.UI.HtmlControls.HtmlInputText __ctl;
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ID = "TxtBLoose";
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control128() {
+    System.Web.UI.HtmlControls.HtmlInputText __ctl;
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ID = "txtMrp";
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control129() {
+    System.Web.UI.HtmlControls.HtmlInputText __ctl;
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ID = "TxtBdisc";
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control130() {
+    System.Web.UI.HtmlControls.HtmlInputText __ctl;
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ID = "TxtBAmount";
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control131() {
+    System.Web.UI.HtmlControls.HtmlInputText __ctl;
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ID = "txtTaxPercent";
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control132() {
+    System.Web.UI.HtmlControls.HtmlInputText __ctl;
+    System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
+    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.ID = "txtCessPercent";
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
+    __ctl = __ctrl1;
+    return __ctl;
+}
+
+public void __DataBinding__control174(object sender, System.EventArgs e) {
+    System.Web.UI.HtmlControls.HtmlInputText dataBindingExpressionBuilderTarget;
+    System.Web.UI.WebControls.RepeaterItem Container;
+    dataBindingExpressionBuilderTarget = ((System.Web.UI.HtmlControls.HtmlInputText)(sender));
+    Container = ((System.Web.UI.WebControls.RepeaterItem)(dataBindingExpressionBuilderTarget.BindingContainer));
+    dataBindingExpressionBuilderTarget.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "BTaxAmount" }, null), System.Globalization.CultureInfo.CurrentCulture);
+}
 }
 }
