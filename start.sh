@@ -6,6 +6,7 @@ cd "$(dirname "$0")"
 port=${1:-8080}
 dotnet build IssueToPatients.csproj -nologo -v quiet
 run=$(mktemp -d)
+chmod 755 "$run"  # nginx workers keep large request bodies in it
 cat > "$run/nginx.conf" <<CONF
 pid $run/nginx.pid;
 error_log $run/error.log;

@@ -29,4 +29,20 @@ public partial class NS_IssuetoPatientDup : System.Web.UI.Page
         RptMedicine.DataSource = ViewState["IssueList"];
         RptMedicine.DataBind();
     }
+
+    // The batches in stock of the item typed in the entry row.
+    protected void txtItemName_ServerChange(object sender, EventArgs e)
+    {
+        string itemName = ((HtmlInputText)sender).Value.Trim();
+        DataSet stock = new DataSet();
+        stock.ReadXml(Server.MapPath("~/App_Data/Stock.xml"));
+        DataTable batches = stock.Tables[0].Clone();
+        foreach (DataRow row in stock.Tables[0].Rows)
+        {
+            if (string.Equals(Convert.ToString(row["ItemName"]), itemName, StringComparison.OrdinalIgnoreCase))
+                batches.ImportRow(row);
+        }
+        RptBatch.DataSource = batches;
+        RptBatch.DataBind();
+    }
 }

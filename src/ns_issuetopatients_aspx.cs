@@ -937,6 +937,8 @@ private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control100() {
     __ctrl1.ID = "txtItemName";
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "width: 95%;");
+    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("onchange", "this.form.submit();");
+    __ctrl1.ServerChange += new System.EventHandler(this.txtItemName_ServerChange);
     __ctl = __ctrl1;
     return __ctl;
 }

@@ -1,6 +1,9 @@
+using System;
+using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using OpenQA.Selenium;
+using OpenQA.Selenium.Support.UI;
 using Xunit;
 
 namespace IssueToPatients.Tests;
@@ -18,11 +21,29 @@ public class PageTests : IClassFixture<Browser>
     // An input of the entry row (the footer of RptMedicine), by the ID that the page gives it.
     private IWebElement Entry(string id) => driver.FindElement(By.CssSelector($"input[name^='RptMedicine$'][name$='${id}']"));
 
+    // Does what posts the form back, and waits for the page that comes back.
+    private void PostBack(Action action)
+    {
+        var old = driver.FindElement(By.TagName("html"));
+        action();
+        new WebDriverWait(driver, TimeSpan.FromSeconds(30)).Until(_ =>
+        {
+            try { return old.TagName == null; }
+            catch (StaleElementReferenceException) { return true; }
+        });
+    }
+
+    private void TypeItem(string name) => PostBack(() => Entry("txtItemName").SendKeys(name + Keys.Tab));
+
+    private string[] BatchColumn(string id) =>
+        driver.FindElements(By.CssSelector($"#tblBatch [id*='{id}']")).Select(e => e.GetDomProperty("value") ?? e.Text).ToArray();
+
     [Fact]
     public async Task PageOpensWithEntryRowAndButtonImages()
     {
         Assert.Equal("Issue to Patients", driver.Title);
         Assert.True(Entry("txtItemName").Displayed);
+        Assert.Equal("2", driver.FindElement(By.Id("hdndecimalcount")).GetDomProperty("value"));
         using var http = new HttpClient();
         foreach (var button in new[] { "imgAdd", "ImgClear" })
         {
@@ -30,5 +51,26 @@ public class PageTests : IClassFixture<Browser>
             Assert.True(response.IsSuccessStatusCode, button);
             Assert.Equal("image/png", response.Content.Headers.ContentType?.MediaType);
         }
+    }
+
+    [Fact]
+    public void TypingAnItemListsItsBatchesWithMrpToDecimalCount()
+    {
+        TypeItem("  paracetamol 500MG tab ");
+        Assert.Equal(new[] { "PCM2301", "PCM2305", "PCM2402" }, BatchColumn("LblBBatchCode"));
+        Assert.Equal(new[] { "2.46", "2.40", "2.62" }, BatchColumn("LblBMrp"));
+        Assert.Equal(new[] { "2.46", "2.40", "2.62" }, BatchColumn("hidBMRP"));
+        Assert.Equal(new[] { "2.50", "2.40", "2.60" }, BatchColumn("hidBOrgMrp"));
+        Assert.Equal(new[] { "2.95", "5.76", "1.57" }, BatchColumn("txtTaxAmount"));
+    }
+
+    [Fact]
+    public void AnUnknownItemListsNoBatches()
+    {
+        TypeItem("Cough Syrup 100ml");
+        Assert.Single(BatchColumn("LblBBatchCode"));
+        Entry("txtItemName").Clear();
+        TypeItem("Aspirin");
+        Assert.Empty(BatchColumn("LblBBatchCode"));
     }
 }
