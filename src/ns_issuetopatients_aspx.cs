@@ -526,6 +526,28 @@ private void __BuildControlTree(ns_issuetopatients_aspx __ctrl) {
         "<html>\r\n" +
         "<head>\r\n" +
         "<title>Issue to Patients</title>\r\n" +
+        "<script type=\"text/javascript\">\r\n" +
+        "function CheckChange(chk) {\r\n" +
+        "    var ids = ['hidBActQty', 'hidBActLoose', 'hidBMRP', 'hidBOrgMrp', 'hidTotalAmount', 'hidPRate',\r\n" +
+        "        'hidPurType', 'hidStrip', 'hidStockable', 'hidBatchRod', 'hidQoH', 'hidSUCode',\r\n" +
+        "        'hidItnPack', 'hidTxCode', 'hidTxSlaper', 'hidCessper', 'hidDocDt', 'hidDocNo',\r\n" +
+        "        'hidDocType', 'hidMrpType', 'hidItecSlno', 'hidAActTxCode',\r\n" +
+        "        'TxtBQty', 'TxtBLoose', 'TxtBdisc', 'TxtBAmount', 'txtTaxAmount'];\r\n" +
+        "    var labels = { txtBatchCode: 'LblBBatchCode', txtExpiryDate: 'LblBExpiryDate', hidBType: 'LblBtype', txtMrp: 'LblBMrp' };\r\n" +
+        "    var boxes = document.querySelectorAll('input[name$=\"$chksel\"]');\r\n" +
+        "    for (var i = 0; i < boxes.length; i++)\r\n" +
+        "        if (boxes[i] != chk) boxes[i].checked = false;\r\n" +
+        "    var row = chk.parentNode;\r\n" +
+        "    while (row.tagName != 'TR') row = row.parentNode;\r\n" +
+        "    function entry(id) { return document.querySelector('input[name^=\"RptMedicine$\"][name$=\"$' + id + '\"]'); }\r\n" +
+        "    function batch(id) { return chk.checked ? document.getElementsByName(chk.name.replace(/chksel$/, id))[0].value : ''; }\r\n" +
+        "    for (var i = 0; i < ids.length; i++) entry(ids[i]).value = batch(ids[i]);\r\n" +
+        "    for (var id in labels) entry(id).value = chk.checked ? row.querySelector('[id*=\"' + labels[id] + '\"]').textContent : '';\r\n" +
+        "    entry('txtTaxPercent').value = batch('hidTxSlaper');\r\n" +
+        "    entry('txtCessPercent').value = batch('hidCessper');\r\n" +
+        "    entry('txtCessAmount').value = chk.checked ? (parseFloat(batch('TxtBAmount')) * parseFloat(batch('hidCessper')) / 100).toFixed(document.getElementById('hdndecimalcount').value) : '';\r\n" +
+        "}\r\n" +
+        "</script>\r\n" +
         "</head>\r\n" +
         "<body>\r\n"));
     System.Web.UI.HtmlControls.HtmlForm __ctrl1 = this.__BuildControlform1();

@@ -73,4 +73,27 @@ public class PageTests : IClassFixture<Browser>
         TypeItem("Aspirin");
         Assert.Empty(BatchColumn("LblBBatchCode"));
     }
+
+    private IWebElement[] BatchBoxes => driver.FindElements(By.CssSelector("#tblBatch input[name$='$chksel']")).ToArray();
+
+    [Fact]
+    public void CheckingABatchFillsTheEntryRowAndUnchecksTheOther()
+    {
+        TypeItem("Paracetamol 500mg Tab");
+        BatchBoxes[0].Click();
+        Assert.Equal("PCM2301", Entry("txtBatchCode").GetDomProperty("value"));
+        BatchBoxes[2].Click();
+        Assert.Equal(new[] { false, false, true }, BatchBoxes.Select(b => b.Selected));
+        var expected = new (string Id, string Value)[]
+        {
+            ("txtBatchCode", "PCM2402"), ("txtExpiryDate", "28/02/2028"), ("hidBType", "Loose"), ("txtMrp", "2.62"),
+            ("TxtBQty", "5"), ("TxtBLoose", "0"), ("TxtBdisc", "1"), ("TxtBAmount", "13.09"), ("txtTaxAmount", "1.57"),
+            ("hidBActQty", "5"), ("hidBMRP", "2.62"), ("hidBOrgMrp", "2.60"), ("hidPRate", "1.9"), ("hidBatchRod", "R2"),
+            ("hidQoH", "95"), ("hidDocNo", "PUR0188"), ("hidItecSlno", "3"), ("hidAActTxCode", "T12"),
+            ("txtTaxPercent", "12"), ("txtCessPercent", "2"), ("txtCessAmount", "0.26"),
+        };
+        Assert.Equal(expected, expected.Select(f => (f.Id, Entry(f.Id).GetDomProperty("value"))));
+        BatchBoxes[2].Click();
+        Assert.All(expected, f => Assert.Equal("", Entry(f.Id).GetDomProperty("value")));
+    }
 }
