@@ -14,6 +14,12 @@ public partial class NS_IssuetoPatientDup : System.Web.UI.Page
     protected HtmlInputHidden hidSalesCess;
     protected HtmlInputHidden hdndecimalcount;
 
+    protected override void OnInit(EventArgs e)
+    {
+        base.OnInit(e);
+        RptMedicine.ItemCommand += new RepeaterCommandEventHandler(RptMedicine_ItemCommand);
+    }
+
     protected void Page_Load(object sender, EventArgs e)
     {
         if (!IsPostBack)
@@ -44,5 +50,37 @@ public partial class NS_IssuetoPatientDup : System.Web.UI.Page
         }
         RptBatch.DataSource = batches;
         RptBatch.DataBind();
+    }
+
+    // Add and Clear in the footer (the entry row) of the issue list.
+    protected void RptMedicine_ItemCommand(object source, RepeaterCommandEventArgs e)
+    {
+        if (e.CommandName == "AddRow")
+        {
+            if (((HtmlInputText)e.Item.FindControl("txtBatchCode")).Value == "")
+                return;
+            DataTable list = (DataTable)ViewState["IssueList"];
+            foreach (Control input in e.Item.Controls)
+            {
+                if (input is HtmlInputControl && !list.Columns.Contains(input.ID))
+                    list.Columns.Add(input.ID);
+            }
+            DataRow row = list.NewRow();
+            foreach (Control input in e.Item.Controls)
+            {
+                if (input is HtmlInputControl)
+                    row[input.ID] = ((HtmlInputControl)input).Value;
+            }
+            list.Rows.Add(row);
+            BindIssueList();
+        }
+        else if (e.CommandName == "ClearRow")
+        {
+            foreach (Control input in e.Item.Controls)
+            {
+                if (input is HtmlInputControl)
+                    ((HtmlInputControl)input).Value = "";
+            }
+        }
     }
 }

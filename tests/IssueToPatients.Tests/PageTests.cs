@@ -29,7 +29,7 @@ public class PageTests : IClassFixture<Browser>
         new WebDriverWait(driver, TimeSpan.FromSeconds(30)).Until(_ =>
         {
             try { return old.TagName == null; }
-            catch (StaleElementReferenceException) { return true; }
+            catch (WebDriverException) { return true; } // stale, or no longer in the document
         });
     }
 
@@ -95,5 +95,49 @@ public class PageTests : IClassFixture<Browser>
         Assert.Equal(expected, expected.Select(f => (f.Id, Entry(f.Id).GetDomProperty("value"))));
         BatchBoxes[2].Click();
         Assert.All(expected, f => Assert.Equal("", Entry(f.Id).GetDomProperty("value")));
+    }
+
+    private string[][] ListRows()
+    {
+        var columns = new[] { "LblItemName", "LblBatchCode", "LblExpiryDate", "LblBQty", "LblBLoose", "LblMrp", "LblBdisc", "LblBAmount", "LblTaxAmount", "LblCessAmount" };
+        return driver.FindElements(By.CssSelector("#tblMedicine tr"))
+            .Where(tr => tr.FindElements(By.CssSelector("[id*='LblItemName']")).Count > 0)
+            .Select(tr => columns.Select(c => tr.FindElement(By.CssSelector($"[id*='{c}']")).Text).ToArray()).ToArray();
+    }
+
+    private void Press(string button) => PostBack(() => Entry(button).Click());
+
+    [Fact]
+    public void AddPutsTheChosenBatchInTheListAndEmptiesTheEntryRow()
+    {
+        TypeItem("Paracetamol 500mg Tab");
+        BatchBoxes[1].Click();
+        Press("imgAdd");
+        Assert.Equal(new[] { new[] { "Paracetamol 500mg Tab", "PCM2305", "31/05/2027", "20", "5", "2.40", "0", "48", "5.76", "0.48" } }, ListRows());
+        Assert.Equal("", Entry("txtItemName").GetDomProperty("value"));
+        Assert.Equal("", Entry("txtBatchCode").GetDomProperty("value"));
+        TypeItem("Cough Syrup 100ml");
+        BatchBoxes[0].Click();
+        Press("imgAdd");
+        Assert.Equal(new[] { "PCM2305", "CSY1102" }, ListRows().Select(r => r[1]));
+    }
+
+    [Fact]
+    public void AddWithNoBatchChosenAddsNothing()
+    {
+        TypeItem("Amoxicillin 250mg Cap");
+        Press("imgAdd");
+        Assert.Empty(ListRows());
+    }
+
+    [Fact]
+    public void ClearEmptiesTheEntryRow()
+    {
+        TypeItem("Amoxicillin 250mg Cap");
+        BatchBoxes[0].Click();
+        Press("ImgClear");
+        foreach (var id in new[] { "txtItemName", "txtBatchCode", "txtMrp", "TxtBAmount", "hidPRate", "txtCessAmount" })
+            Assert.Equal("", Entry(id).GetDomProperty("value"));
+        Assert.Empty(ListRows());
     }
 }
