@@ -17,7 +17,10 @@ http {
     fastcgi_temp_path $run/fastcgi;
     server {
         listen 127.0.0.1:$port;
-        root $PWD/site;
+        root "$PWD/site";
+        location ~ ^/(bin|App_Data)/ {  # the build and the stock are not served
+            return 404;
+        }
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";

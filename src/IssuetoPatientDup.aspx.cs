@@ -49,7 +49,14 @@ public partial class NS_IssuetoPatientDup : System.Web.UI.Page
                 batches.ImportRow(row);
         }
         RptBatch.DataSource = batches;
-        RptBatch.DataBind();
+        // Bound after the posted changes are raised: a batch box that binding drops now fails its change's event validation.
+        LoadComplete += delegate { RptBatch.DataBind(); };
+        // A batch chosen for the item typed before is none of this item's.
+        foreach (Control input in ((Control)sender).Parent.Controls)
+        {
+            if (input is HtmlInputControl && input != sender)
+                ((HtmlInputControl)input).Value = "";
+        }
     }
 
     // Add and Clear in the footer (the entry row) of the issue list.
@@ -82,5 +89,8 @@ public partial class NS_IssuetoPatientDup : System.Web.UI.Page
                     ((HtmlInputControl)input).Value = "";
             }
         }
+        // The batches listed are the emptied item's: a batch chosen now would be added with no item.
+        RptBatch.DataSource = null;
+        RptBatch.DataBind();
     }
 }

@@ -51,6 +51,8 @@ public class PageTests : IClassFixture<Browser>
             Assert.True(response.IsSuccessStatusCode, button);
             Assert.Equal("image/png", response.Content.Headers.ContentType?.MediaType);
         }
+        foreach (var file in new[] { "App_Data/Stock.xml", "bin/IssueToPatients.dll" })
+            Assert.Equal(System.Net.HttpStatusCode.NotFound, (await http.GetAsync(new Uri(new Uri(Browser.PageUrl), "/" + file))).StatusCode);
     }
 
     [Fact]
@@ -65,13 +67,17 @@ public class PageTests : IClassFixture<Browser>
     }
 
     [Fact]
-    public void AnUnknownItemListsNoBatches()
+    public void AnotherItemListsOnlyItsBatchesAndDropsTheBatchChosenBefore()
     {
         TypeItem("Cough Syrup 100ml");
         Assert.Single(BatchColumn("LblBBatchCode"));
-        Entry("txtItemName").Clear();
+        driver.FindElement(By.CssSelector("#tblBatch input[name$='$chksel']")).Click();
+        Entry("txtItemName").SendKeys(Keys.Control + "a");
         TypeItem("Aspirin");
         Assert.Empty(BatchColumn("LblBBatchCode"));
+        Assert.Equal("Aspirin", Entry("txtItemName").GetDomProperty("value"));
+        foreach (var id in new[] { "txtBatchCode", "txtMrp", "TxtBAmount", "hidPRate", "txtCessAmount" })
+            Assert.Equal("", Entry(id).GetDomProperty("value"));
     }
 
     private IWebElement[] BatchBoxes => driver.FindElements(By.CssSelector("#tblBatch input[name$='$chksel']")).ToArray();
@@ -116,6 +122,7 @@ public class PageTests : IClassFixture<Browser>
         Assert.Equal(new[] { new[] { "Paracetamol 500mg Tab", "PCM2305", "31/05/2027", "20", "5", "2.40", "0", "48", "5.76", "0.48" } }, ListRows());
         Assert.Equal("", Entry("txtItemName").GetDomProperty("value"));
         Assert.Equal("", Entry("txtBatchCode").GetDomProperty("value"));
+        Assert.Empty(BatchBoxes);
         TypeItem("Cough Syrup 100ml");
         BatchBoxes[0].Click();
         Press("imgAdd");
@@ -138,6 +145,7 @@ public class PageTests : IClassFixture<Browser>
         Press("ImgClear");
         foreach (var id in new[] { "txtItemName", "txtBatchCode", "txtMrp", "TxtBAmount", "hidPRate", "txtCessAmount" })
             Assert.Equal("", Entry(id).GetDomProperty("value"));
+        Assert.Empty(BatchBoxes);
         Assert.Empty(ListRows());
     }
 }
