@@ -34,11 +34,10 @@ public void __DataBinding__control152(object sender, System.EventArgs e) {
 /// </summary>
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control153() {
-    System.Web.UI.HtmlControls.HtmlInputText __ctl;
     System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
     // TemplateControl points the control at this page, so relative paths and resource lookups
     // resolve against the page rather than the repeater.
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     __ctrl1.ID = "TxtBdisc";
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;\r\n                                                                    border: none;");
@@ -46,8 +45,7 @@ private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control153() {
     // The value is filled only when DataBind runs. On a postback without rebinding, the box keeps
     // whatever the browser sent back.
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control153);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control153(object sender, System.EventArgs e) {
@@ -63,22 +61,19 @@ public void __DataBinding__control153(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control154() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // This field has no binding handler, so its value starts empty. It only ever holds what client
     // script or the posted form puts there. Server code reading it must handle an empty string.
     __ctrl1.ID = "hidTotalAmount";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control155() {
-    System.Web.UI.HtmlControls.HtmlInputText __ctl;
     System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     // The same ID repeats in every row. FindControl on the RepeaterItem, not on the page, returns
     // the control for that row.
     __ctrl1.ID = "TxtBAmount";
@@ -86,8 +81,7 @@ private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control155() {
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;\r\n                                                                    border: none;");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control155);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control155(object sender, System.EventArgs e) {
@@ -102,12 +96,11 @@ public void __DataBinding__control155(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.WebControls.Label __BuildControl__control156() {
-    System.Web.UI.WebControls.Label __ctl;
     System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     // The page skin is applied before the ID and Text are set, so the values assigned here
     // override anything the skin supplies.
-    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.ApplyStyleSheetSkin(this);
     __ctrl1.ID = "LblBAmount";
     // Starts at "0.000" with three decimals, independent of hdndecimalcount. Any code that
     // compares this text against formatted amounts must allow for the difference.
@@ -115,23 +108,20 @@ private System.Web.UI.WebControls.Label __BuildControl__control156() {
     // Because the label is not visible, it is not rendered to the browser at all. Its Text
     // therefore survives a round trip only through view state, not through the form.
     __ctrl1.Visible = false;
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control157() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // The hidden batch fields below carry row details to the save step. They come back from the
     // posted form as strings, so the save code must parse each one and must handle empty values
     // from null columns.
     __ctrl1.ID = "hidPRate";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control157);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control157(object sender, System.EventArgs e) {
@@ -146,16 +136,14 @@ public void __DataBinding__control157(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control158() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // The ID is the name used to find this field in each row, so changing it breaks any lookup by
     // that name.
     __ctrl1.ID = "hidPurType";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control158);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control158(object sender, System.EventArgs e) {
@@ -168,15 +156,13 @@ public void __DataBinding__control158(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control159() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // BStrip is passed through as text, unformatted.
     __ctrl1.ID = "hidStrip";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control159);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control159(object sender, System.EventArgs e) {
@@ -189,16 +175,14 @@ public void __DataBinding__control159(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control160() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // BStockable is rendered as its raw string form. For a boolean column, that would be "True" or
     // "False" in the current culture's casing rules, and the reader must compare accordingly.
     __ctrl1.ID = "hidStockable";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control160);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control160(object sender, System.EventArgs e) {
@@ -211,16 +195,14 @@ public void __DataBinding__control160(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control161() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // hidBatchRod binds BBatchRod. A missing column throws at bind time, as with every late-bound
     // field here.
     __ctrl1.ID = "hidBatchRod";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control161);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control161(object sender, System.EventArgs e) {
@@ -233,16 +215,14 @@ public void __DataBinding__control161(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control162() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // The stock on hand is captured at bind time. If the stock moves before the save, this value
     // no longer matches the database.
     __ctrl1.ID = "hidQoH";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control162);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control162(object sender, System.EventArgs e) {
@@ -255,15 +235,13 @@ public void __DataBinding__control162(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control163() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // hidSUCode binds BSUCode unchanged.
     __ctrl1.ID = "hidSUCode";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control163);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control163(object sender, System.EventArgs e) {
@@ -276,16 +254,14 @@ public void __DataBinding__control163(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control164() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // The pack value is sent as text. Any quantity arithmetic on save has to parse it, and a zero
     // or empty pack must be handled there.
     __ctrl1.ID = "hidItnPack";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control164);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control164(object sender, System.EventArgs e) {
@@ -298,16 +274,14 @@ public void __DataBinding__control164(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control165() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // hidTxCode binds BTxCode. It is separate from hidAActTxCode, which binds BActTxCode, so the
     // two codes can differ within one row.
     __ctrl1.ID = "hidTxCode";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control165);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control165(object sender, System.EventArgs e) {
@@ -320,15 +294,13 @@ public void __DataBinding__control165(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control166() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // The tax slab percentage is rendered in the current culture's number format.
     __ctrl1.ID = "hidTxSlaper";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control166);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control166(object sender, System.EventArgs e) {
@@ -341,15 +313,13 @@ public void __DataBinding__control166(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control167() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // The cess percentage follows the same culture rules as the tax slab above.
     __ctrl1.ID = "hidCessper";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control167);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control167(object sender, System.EventArgs e) {
@@ -362,16 +332,14 @@ public void __DataBinding__control167(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control168() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // The document date is turned into text with CurrentCulture. Reading it back requires the same
     // culture, or day and month can swap.
     __ctrl1.ID = "hidDocDt";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control168);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control168(object sender, System.EventArgs e) {
@@ -384,15 +352,13 @@ public void __DataBinding__control168(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control169() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // hidDocNo binds BDocNo as text, so leading zeros or letters in the number are preserved.
     __ctrl1.ID = "hidDocNo";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control169);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control169(object sender, System.EventArgs e) {
@@ -405,15 +371,13 @@ public void __DataBinding__control169(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control170() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // hidDocType binds BDocType unchanged.
     __ctrl1.ID = "hidDocType";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control170);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control170(object sender, System.EventArgs e) {
@@ -426,15 +390,13 @@ public void __DataBinding__control170(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control171() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // hidMrpType binds BMrpType unchanged.
     __ctrl1.ID = "hidMrpType";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control171);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control171(object sender, System.EventArgs e) {
@@ -447,16 +409,14 @@ public void __DataBinding__control171(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control172() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // The ID is hidItecSlno, but the bound column is BItcSlno. Lookups must use the ID as written
     // here.
     __ctrl1.ID = "hidItecSlno";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control172);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control172(object sender, System.EventArgs e) {
@@ -469,16 +429,14 @@ public void __DataBinding__control172(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control173() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     // The ID hidAActTxCode carries a doubled A, while the column it binds is BActTxCode. Lookups
     // must use the ID exactly as written.
     __ctrl1.ID = "hidAActTxCode";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control173);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control173(object sender, System.EventArgs e) {
@@ -493,9 +451,8 @@ public void __DataBinding__control173(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control174() {
-    System.Web.UI.HtmlControls.HtmlInputText __ctl;
     System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     // Each row gets a control with this same ID. The repeater item acts as a naming container,
     // which keeps the rendered client IDs unique per row.
     __ctrl1.ID = "txtTaxAmount";
@@ -504,13 +461,12 @@ private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control174() {
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
     // The tax amount box is filled by its own binding handler when the row binds.
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control174);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 public ns_issuetopatients_aspx() {
-    ((global::NS_IssuetoPatientDup)(this)).AppRelativeVirtualPath = "~/NS/IssuetoPatients.aspx";
+    this.AppRelativeVirtualPath = "~/NS/IssuetoPatients.aspx";
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -557,7 +513,6 @@ private void __BuildControlTree(ns_issuetopatients_aspx __ctrl) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
-    System.Web.UI.HtmlControls.HtmlForm __ctl;
     System.Web.UI.HtmlControls.HtmlForm __ctrl1 = new System.Web.UI.HtmlControls.HtmlForm();
     __ctrl1.ID = "form1";
     System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl1));
@@ -577,31 +532,26 @@ private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
     System.Web.UI.WebControls.Repeater __ctrl6 = this.__BuildControlRptBatch();
     __parser.AddParsedSubObject(__ctrl6);
     __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</table>\r\n"));
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdndecimalcount() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
     this.hdndecimalcount = __ctrl1;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hdndecimalcount";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.WebControls.Repeater __BuildControlRptBatch() {
-    System.Web.UI.WebControls.Repeater __ctl;
     System.Web.UI.WebControls.Repeater __ctrl1 = new System.Web.UI.WebControls.Repeater();
     this.RptBatch = __ctrl1;
     __ctrl1.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control140));
     __ctrl1.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control141));
     __ctrl1.ID = "RptBatch";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -753,14 +703,12 @@ private void __BuildControl__control15(System.Web.UI.Control __ctrl) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.WebControls.Label __BuildControl__control16() {
-    System.Web.UI.WebControls.Label __ctl;
     System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
-    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.TemplateControl = this;
+    __ctrl1.ApplyStyleSheetSkin(this);
     __ctrl1.ID = "LblItemName";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control16);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control16(object sender, System.EventArgs e) {
@@ -773,14 +721,12 @@ public void __DataBinding__control16(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.WebControls.Label __BuildControl__control17() {
-    System.Web.UI.WebControls.Label __ctl;
     System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
-    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.TemplateControl = this;
+    __ctrl1.ApplyStyleSheetSkin(this);
     __ctrl1.ID = "LblBatchCode";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control17);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control17(object sender, System.EventArgs e) {
@@ -793,14 +739,12 @@ public void __DataBinding__control17(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.WebControls.Label __BuildControl__control18() {
-    System.Web.UI.WebControls.Label __ctl;
     System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
-    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.TemplateControl = this;
+    __ctrl1.ApplyStyleSheetSkin(this);
     __ctrl1.ID = "LblExpiryDate";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control18);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control18(object sender, System.EventArgs e) {
@@ -813,14 +757,12 @@ public void __DataBinding__control18(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.WebControls.Label __BuildControl__control19() {
-    System.Web.UI.WebControls.Label __ctl;
     System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
-    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.TemplateControl = this;
+    __ctrl1.ApplyStyleSheetSkin(this);
     __ctrl1.ID = "LblBQty";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control19);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control19(object sender, System.EventArgs e) {
@@ -833,14 +775,12 @@ public void __DataBinding__control19(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.WebControls.Label __BuildControl__control20() {
-    System.Web.UI.WebControls.Label __ctl;
     System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
-    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.TemplateControl = this;
+    __ctrl1.ApplyStyleSheetSkin(this);
     __ctrl1.ID = "LblBLoose";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control20);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control20(object sender, System.EventArgs e) {
@@ -853,14 +793,12 @@ public void __DataBinding__control20(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.WebControls.Label __BuildControl__control21() {
-    System.Web.UI.WebControls.Label __ctl;
     System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
-    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.TemplateControl = this;
+    __ctrl1.ApplyStyleSheetSkin(this);
     __ctrl1.ID = "LblMrp";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control21);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control21(object sender, System.EventArgs e) {
@@ -873,14 +811,12 @@ public void __DataBinding__control21(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.WebControls.Label __BuildControl__control22() {
-    System.Web.UI.WebControls.Label __ctl;
     System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
-    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.TemplateControl = this;
+    __ctrl1.ApplyStyleSheetSkin(this);
     __ctrl1.ID = "LblBdisc";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control22);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control22(object sender, System.EventArgs e) {
@@ -893,14 +829,12 @@ public void __DataBinding__control22(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.WebControls.Label __BuildControl__control23() {
-    System.Web.UI.WebControls.Label __ctl;
     System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
-    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.TemplateControl = this;
+    __ctrl1.ApplyStyleSheetSkin(this);
     __ctrl1.ID = "LblBAmount";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control23);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control23(object sender, System.EventArgs e) {
@@ -913,14 +847,12 @@ public void __DataBinding__control23(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.WebControls.Label __BuildControl__control24() {
-    System.Web.UI.WebControls.Label __ctl;
     System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
-    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.TemplateControl = this;
+    __ctrl1.ApplyStyleSheetSkin(this);
     __ctrl1.ID = "LblTaxAmount";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control24);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control24(object sender, System.EventArgs e) {
@@ -933,14 +865,12 @@ public void __DataBinding__control24(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.WebControls.Label __BuildControl__control25() {
-    System.Web.UI.WebControls.Label __ctl;
     System.Web.UI.WebControls.Label __ctrl1 = new System.Web.UI.WebControls.Label();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
-    __ctrl1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+    __ctrl1.TemplateControl = this;
+    __ctrl1.ApplyStyleSheetSkin(this);
     __ctrl1.ID = "LblCessAmount";
     __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control25);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control25(object sender, System.EventArgs e) {
@@ -953,386 +883,320 @@ public void __DataBinding__control25(object sender, System.EventArgs e) {
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control100() {
-    System.Web.UI.HtmlControls.HtmlInputText __ctl;
     System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     __ctrl1.ID = "txtItemName";
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "width: 95%;");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("onchange", "this.form.submit();");
     __ctrl1.ServerChange += new System.EventHandler(this.txtItemName_ServerChange);
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control101() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidBActQty";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control102() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidBActLoose";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control103() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidBMRP";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control104() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidBOrgMrp";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control105() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidTotalAmount";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control106() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidPRate";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control107() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidPurType";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control108() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidStrip";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control109() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidStockable";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control110() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidBatchRod";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control111() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidQoH";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control112() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidSUCode";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control113() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidItnPack";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control114() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidTxCode";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control115() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidTxSlaper";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control116() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidCessper";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control117() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidDocDt";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control118() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidDocNo";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control119() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidDocType";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control120() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidMrpType";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control121() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidItecSlno";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control122() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidAActTxCode";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control123() {
-    System.Web.UI.HtmlControls.HtmlInputText __ctl;
     System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     __ctrl1.ID = "txtBatchCode";
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control124() {
-    System.Web.UI.HtmlControls.HtmlInputText __ctl;
     System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     __ctrl1.ID = "txtExpiryDate";
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control125() {
-    System.Web.UI.HtmlControls.HtmlInputHidden __ctl;
     System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
     __ctrl1.ID = "hidBType";
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control126() {
-    System.Web.UI.HtmlControls.HtmlInputText __ctl;
     System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     __ctrl1.ID = "TxtBQty";
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control127() {
-    System.Web.UI.HtmlControls.HtmlInputText __ctl;
     System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     __ctrl1.ID = "TxtBLoose";
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control128() {
-    System.Web.UI.HtmlControls.HtmlInputText __ctl;
     System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     __ctrl1.ID = "txtMrp";
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control129() {
-    System.Web.UI.HtmlControls.HtmlInputText __ctl;
     System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     __ctrl1.ID = "TxtBdisc";
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control130() {
-    System.Web.UI.HtmlControls.HtmlInputText __ctl;
     System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     __ctrl1.ID = "TxtBAmount";
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control131() {
-    System.Web.UI.HtmlControls.HtmlInputText __ctl;
     System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     __ctrl1.ID = "txtTaxPercent";
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control132() {
-    System.Web.UI.HtmlControls.HtmlInputText __ctl;
     System.Web.UI.HtmlControls.HtmlInputText __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputText();
-    __ctrl1.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    __ctrl1.TemplateControl = this;
     __ctrl1.ID = "txtCessPercent";
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "Text");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "text-align: right; width: 90%;");
     ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("readonly", "readonly");
-    __ctl = __ctrl1;
-    return __ctl;
+    return __ctrl1;
 }
 
 public void __DataBinding__control174(object sender, System.EventArgs e) {
